@@ -41,7 +41,7 @@ namespace Fuel_Calculator_IRacing.Tests
         {
             var (screen, exitCode) = Run("60", "20", "1.45", "45");
 
-            Assert.Contains("Tank 37L", screen);
+            Assert.Contains("Tank 21L", screen);
             Assert.Equal(0, exitCode);
         }
 

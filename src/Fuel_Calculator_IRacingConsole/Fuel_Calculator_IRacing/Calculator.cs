@@ -12,7 +12,7 @@ namespace Fuel_Calculator_IRacing
         {
             FuelPerLap = startingFuel / expectedLapsWithStartingFuel;
 
-            AllLapsInRace = raceLengthInMinutes / averageLapTime;
+            AllLapsInRace = raceLengthInMinutes * 60 / (Math.Truncate(averageLapTime) * 60 + Math.Round(averageLapTime % 1 * 100, 3));
 
             Tank = ((AllLapsInRace * FuelPerLap) - startingFuel) + 3;
 
